@@ -1,0 +1,19 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using nForum.BusinessLogic;
+using umbraco.NodeFactory;
+
+namespace nForum.masterpages
+{
+    public class ReportMember : System.Web.UI.MasterPage
+    {
+        protected System.Web.UI.HtmlControls.HtmlForm form1;
+        protected ContentPlaceHolder ContentPlaceHolder1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

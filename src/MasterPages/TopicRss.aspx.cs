@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using umbraco.BusinessLogic;
+using umbraco.cms.businesslogic.cache;
+using umbraco.NodeFactory;
+using nForum.BusinessLogic;
+
+namespace nForum.masterpages
+{
+    public class TopicRss : System.Web.UI.MasterPage
+    {
+        protected System.Web.UI.HtmlControls.HtmlForm form1;
+        protected ContentPlaceHolder ContentPlaceHolder1;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
